@@ -1,0 +1,7 @@
+namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
+{
+    /// <summary>
+    /// OnDefaultButtonClick 
+    /// </summary>
+    public delegate void OnDefaultButtonClick();
+}
