@@ -18,7 +18,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender
         /// This stays null until LoadSetting runs, and is also null if the loaded object is not of
         /// the expected type.
         /// </summary>
-        public Dradevio.Consoles.Domains.Extenders.Settings.SystemInfoSettingDomainExtenderSetting.SystemInfo Setting { get; private set; }
+        public Model.SystemInfo Setting { get; private set; }
 
         /// <summary>
         /// load Console Setting
@@ -27,7 +27,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender
         {
             // The platform's GetSetting is called with no owner and the default setting type,
             // reading from a fixed relative path.
-            Setting = Platform.Instance.GetSetting(null, typeof(Dradevio.Consoles.Domains.Extenders.Settings.SystemInfoSettingDomainExtenderSetting.SystemInfo), SYSTEMMONITOR_SETTING_PATH, default(SettingType)) as Dradevio.Consoles.Domains.Extenders.Settings.SystemInfoSettingDomainExtenderSetting.SystemInfo;
+            Setting = Platform.Instance.GetSetting(null, typeof(Model.SystemInfo), SYSTEMMONITOR_SETTING_PATH, default(SettingType)) as Model.SystemInfo;
         }
     }
 }

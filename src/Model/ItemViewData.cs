@@ -1,4 +1,4 @@
-using Dradevio.Consoles.Domains.Extenders.Settings;
+using SystemInfoSettingDomainExtenderSetting = Dradevio.Consoles.Domains.Extenders.Settings.SystemInfoSettingDomainExtenderSetting;
 using Dradevio.Platform.CommonResources.PluginBases;
 using System.Reflection;
 using System.IO;

@@ -1,9 +1,4 @@
-using Dradevio.Platform.Frameworks.Constants;
 using Dradevio.Platform.Frameworks.Infos;
-using Dradevio.Platform.Frameworks.Exceptions;
-using Dradevio.Platform.Frameworks.LogUtility;
-using Dradevio.Platform.NativeLib.Util;
-using Dradevio.Platform.DomainFramework.Message;
 using System.Xml.Serialization;
 
 

@@ -96,6 +96,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         /// </summary>
         private int _NetworkAdapter;
         private String _ConsoleName;
+        private String _RoomName;
         private String _Version;
         /// <summary>
         /// When the XML omits this element, it keeps DateTime.MinValue rather than failing.
@@ -264,6 +265,11 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         {
             get { return _ConsoleName; }
             set { _ConsoleName = value; }
+        }
+        public String RoomName
+        {
+            get { return _RoomName; }
+            set { _RoomName = value; }
         }
         public String Version
         {

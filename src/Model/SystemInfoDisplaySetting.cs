@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Mvc.Common.Util;
-using Dradevio.Consoles.Services.SystemSettingDataService.Utilities;
 using System.Xml.Serialization;
 
 namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model

@@ -7,10 +7,6 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
     using Dradevio.Consoles.DataManagers.Settings.OrderDataManager;
     using Dradevio.Consoles.DataManagers.Settings.XRayDeviceDataManager;
     using Dradevio.Consoles.Extenders.Settings.UIDManagerExtender;
-    using Dradevio.Consoles.Processings;
-    using Dradevio.Consoles.Utilities;
-    using Dradevio.Consoles.UtilityResources;
-    using Dradevio.Consoles.ViewResources;
     using Dradevio.Platform.Domains.Settings.ConsoleSystemDomainSetting;
     using Dradevio.Platform.Domains.Settings.ImageAcquisitionDomain;
     using Dradevio.Platform.Frameworks.Creators;
@@ -27,14 +23,10 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
     using System.Windows.Controls;
     using System.Net.NetworkInformation;
     using System.IO;
-    using IMaintenanceDomainExtenderInterface;
-    using IMaintenanceDomainMessageManageInterface;
     using System.Xml.Serialization;
     using System.Xml;
     using System.Linq;
     using AeroDRAccessLibraryCs;
-    using Dradevio.Consoles.DomainExtenders.Extenders.ListBoxExtender;
-    using Platform;
     using Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel;
     using Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View;
 
@@ -100,8 +92,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
 
         public CConsoleSetting ConsoleSetting
         {
-            get { return SystemInfoSetting.CConsoleSetting; }
-            set { SystemInfoSetting.CConsoleSetting = value; }
+            get { return SystemInfoSetting.ConsoleSetting; }
+            set { SystemInfoSetting.ConsoleSetting = value; }
         }
 
         private SystemInfo _systeminfosetting;
@@ -404,7 +396,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
 
         public ScreenSaverSetting ScreenSaverSettingInfo { get; set; }
 
-        public PlatformSetting PlatformSettingInfo { get; set; }
+        public Dradevio.Platform.Frameworks.Settings.PlatformSetting PlatformSettingInfo { get; set; }
 
         public PlatformLocalize PlatformLocalizeInfo { get; set; }
 
@@ -440,9 +432,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
 
         public List<CDeviceData> DeviceData { get; set; }
 
-        public CDeviceSetting DeiviceSettingInfo { get; set; }
+        public AeroDRAccessLibraryCs.CDeviceSetting DeiviceSettingInfo { get; set; }
 
-        public CRoomSetting RoomSettingInfo { get; set; }
+        public AeroDRAccessLibraryCs.CRoomSetting RoomSettingInfo { get; set; }
 
         public CFpdManageSetting FpdManageSetting { get; set; }
 
@@ -476,12 +468,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
 
         #endregion  Add Maintenance Setting
 
-        public CDeviceData[] AGIDeviceInformation { get; set; }
+        public AeroDRAccessLibraryCs.CDeviceData[] AGIDeviceInformation { get; set; }
 
         /// <summary>
         /// Accepts only devices of type 4 that belong to the configured room.
         /// </summary>
-        public bool FindAPDeviceData(CDeviceData DeviceInfo)
+        public bool FindAPDeviceData(AeroDRAccessLibraryCs.CDeviceData DeviceInfo)
         {
             if (DeviceInfo.RoomId == this.RoomConfigSettingsInfo.RoomId && DeviceInfo.DeviceType == 4)
             {
@@ -551,7 +543,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         /// </summary>
         public void LoadExposureRoomName()
         {
-            CRoomData[] RoomArray = Array.FindAll(RoomSettingInfo.RoomData, FindExposureRoomName);
+            AeroDRAccessLibraryCs.CRoomData[] RoomArray = Array.FindAll(RoomSettingInfo.RoomData, FindExposureRoomName);
             if ((RoomArray != null) && (RoomArray.Length > 0))
             {
                 ExposureRoomName = RoomArray[0].RoomName;
@@ -563,7 +555,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         /// <summary>
         /// Predicate for LoadExposureRoomName: matches the configured room id.
         /// </summary>
-        public bool FindExposureRoomName(CRoomData _CRoomData)
+        public bool FindExposureRoomName(AeroDRAccessLibraryCs.CRoomData _CRoomData)
         {
             if (_CRoomData.RoomId == RoomConfigSettingsInfo.RoomId)
             {
@@ -802,7 +794,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             HostOutputOverLayPrinterDisplaySettingInfo = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, PRINTOUTPUTOVERLAYDISPLAYSETTING_FILEPATH, typeof(PrintOutputOverLayDisplaySetting)) as PrintOutputOverLayDisplaySetting;
             StudyIDSerialPartInfo = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, STUDYIDSERIALPART_FILEPATH, typeof(StudyIDSerialPart)) as StudyIDSerialPart;
             RoomConfigSettingsInfo = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, ROOMCONFIGSETTING_FILEPATH, typeof(RoomConfigSettings)) as RoomConfigSettings;
-            PlatformSettingInfo = Platform.Instance.GetSetting(null, typeof(PlatformSetting), PLATFORMSETTING_FILEPATH, SettingType.Common) as PlatformSetting;
+            PlatformSettingInfo = Platform.Instance.GetSetting(null, typeof(Dradevio.Platform.Frameworks.Settings.PlatformSetting), PLATFORMSETTING_FILEPATH, SettingType.Common) as Dradevio.Platform.Frameworks.Settings.PlatformSetting;
             DisplayLoginUnLock = PlatformSettingInfo.DisplayLoginWhenUnlock;
             // Only the "JPN" locale shows the pharmaceutical serial number field. Every other
             // locale hides it.
@@ -823,7 +815,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             this.Version = Platform.SystemInfoAccessor.GetEnvironmentParameter("ApplicationConfiguration", "ApplicationVersion");
             // These file-backed settings are opened here and stay open until DeletePage closes
             // them.
-            DeiviceSettingInfo = new CDeviceSetting(DEVICESETTING_FILEPATH, false);
+            DeiviceSettingInfo = new AeroDRAccessLibraryCs.CDeviceSetting(DEVICESETTING_FILEPATH, false);
             DeiviceSettingInfo.Open();
             // Keeps only the device entries that FindAPDeviceData accepts: type 4 in the
             // configured room.
@@ -832,7 +824,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             RmConfigData.Open();
             RmServerSetting = new CRmServerSetting(SERVERMASTER_SETTING_FILEPATH, false);
             RmServerSetting.Open();
-            RoomSettingInfo = new CRoomSetting(CROOMSETTING_FILEPATH, false);
+            RoomSettingInfo = new AeroDRAccessLibraryCs.CRoomSetting(CROOMSETTING_FILEPATH, false);
             RoomSettingInfo.Open();
             FpdManageSetting = new CFpdManageSetting(FPDETTING_FILEPATH);
             FpdManageSetting.Open();

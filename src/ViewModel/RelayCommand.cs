@@ -1,12 +1,6 @@
-using Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain;
-using Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain.Core;
-using Dradevio.Consoles.Domains.Extenders.Settings.SystemInfoSettingDomainExtenderSetting;
-using Dradevio.Consoles.Domains.Interfaces.MaintenanceDomain;
-using Dradevio.Platform.Frameworks.Views;
 using System;
 using System.Windows.Controls;
 using System.Windows.Input;
-using IItemInfo = Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain.IItemInfo;
 
 namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
 {

@@ -30,8 +30,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
 
         private DelegateCommand<object> addCommand;
 
-        private UpCommand _UpCommand;
-        private DownCommand _DownCommand;
+        private RelayCommand _UpCommand;
+        private RelayCommand _DownCommand;
 
         SystemInfoSettingItemViewModel _ItemViewModel;
         SystemInfoDisplaySetting _SystemInfoDisplaySetting;
@@ -107,11 +107,11 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// <summary>
         /// システム情報のプロパティ
         /// </summary>
-        public UpCommand BtnUp
+        public RelayCommand BtnUp
         {
             get
             {
-                _UpCommand = new UpCommand(new Action<object>((param) => UpFunction()));
+                _UpCommand = new RelayCommand(new Action<object>((param) => UpFunction()));
                 return _UpCommand;
             }
             set
@@ -122,11 +122,11 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// <summary>
         /// システム情報のプロパティ
         /// </summary>
-        public DownCommand BtnDown
+        public RelayCommand BtnDown
         {
             get
             {
-                _DownCommand = new DownCommand(new Action<object>((param) => DownFunction()));
+                _DownCommand = new RelayCommand(new Action<object>((param) => DownFunction()));
                 return _DownCommand;
             }
             set
@@ -147,18 +147,18 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// <summary>
         /// コンソール情報(ConsoleSetting.xml)のプロパティ
         /// </summary>
-        public Settings.SystemInfoSettingDomainExtenderSetting.CConsoleSetting ConsoleSetting
+        public CConsoleSetting ConsoleSetting
         {
             get
             {
                 // The settings properties below forward straight to the model, so an ItemViewModel
                 // replaced through its setter redirects all of them. A null model makes every one
                 // of them throw.
-                return _ItemViewModel.SystemInfoSetting.CConsoleSetting;
+                return _ItemViewModel.SystemInfoSetting.ConsoleSetting;
             }
             set
             {
-                _ItemViewModel.SystemInfoSetting.CConsoleSetting = value;
+                _ItemViewModel.SystemInfoSetting.ConsoleSetting = value;
             }
         }
 
@@ -281,7 +281,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// <summary>
         /// プラットフォーム設定ファイルのプロパティ
         /// </summary>
-        public PlatformSetting PlatformSetting
+        public Dradevio.Platform.Frameworks.Settings.PlatformSetting PlatformSetting
         {
             get
             {
