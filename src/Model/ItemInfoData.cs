@@ -24,7 +24,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             XmlSerializer serializer = new XmlSerializer(typeof(ItemInfo));
             // Reading fails with an exception if ItemInfoList.xml is missing, so construction
             // fails too.
-            TextReader reader = new StreamReader(_ApplicationRootPath + "\\ItemInfoList.xml");
+            TextReader reader = new StreamReader(Path.Combine(_ApplicationRootPath, "ItemInfoList.xml"));
             _ItemInfo = (ItemInfo)serializer.Deserialize(reader);
             // Close is skipped if Deserialize throws, which leaves the file open.
             reader.Close();

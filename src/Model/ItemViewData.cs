@@ -58,7 +58,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // built from the executing assembly's location and not from the working directory. If
             // the file is missing or unreadable, the constructor throws and no ItemViewData is
             // created.
-            TextReader textReader = new StreamReader(_ApplicationRootPath + @"\DisplaySetting.xml");
+            TextReader textReader = new StreamReader(Path.Combine(_ApplicationRootPath, "DisplaySetting.xml"));
             // Deserialization builds the whole screen layout. Every section and label read below
             // must be present in the XML, or the matching LocalizeInfo assignment fails on a null
             // reference.

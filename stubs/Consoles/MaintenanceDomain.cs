@@ -1,6 +1,7 @@
 // Stand-in for the host platform: the maintenance domain's interfaces and data, and the setting
 // request data of the system config domain.
 using System.Collections.Generic;
+using System.Xml.Serialization;
 using Dradevio.Consoles.Domains.Datas.SystemConfigDomain;
 using Dradevio.Platform.Frameworks.Views;
 
@@ -9,6 +10,7 @@ namespace Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain
     /// <summary>
     /// Setting mode of a maintenance page.
     /// </summary>
+    [XmlType("ItemSettingMode")]
     public enum SettingMode
     {
         Dealer,
@@ -118,6 +120,7 @@ namespace Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain.Core
 
 namespace Dradevio.Consoles.Domains.Datas.SystemConfigDomain
 {
+    [XmlType("RequestSettingMode")]
     public enum SettingMode
     {
         Custom,
@@ -125,6 +128,7 @@ namespace Dradevio.Consoles.Domains.Datas.SystemConfigDomain
         ParticularItemSelect
     }
 
+    [XmlType("RequestLayoutType")]
     public enum LayoutType
     {
         ListBox
