@@ -11,7 +11,9 @@ namespace Example
 {
     /// <summary>
     /// Does the host's part: loads the plug-in on the stand-in host over the shipped settings, asks
-    /// it for its maintenance item and prints the item infos of one setting mode and layout.
+    /// it for its maintenance item and prints the item infos of one setting mode and layout. On
+    /// Windows it then opens the settings page in a window and, when the window closes, validates,
+    /// saves and releases it.
     /// Usage: Example [mode] [layout], for example "Custom Table".
     /// </summary>
     public static class Program
@@ -66,6 +68,26 @@ namespace Example
             Console.WriteLine("Mark positions: " + string.Join(", ", display.OutputEmbeddedPositionListData));
             Console.WriteLine("Mark sizes: " + string.Join(", ", display.OutputEmbeddedSizeListData));
             Console.WriteLine("Series information: " + string.Join(", ", display.InspectionSeriousInformationListData));
+
+#if WPF_PAGE
+            // The page reads the common platform file as ..\System\System.xml of the working
+            // directory, fixed when the page is created: Settings\System\System.xml here.
+            Directory.SetCurrentDirectory(Path.Combine(host.Root, "Platform"));
+            MaintenanceItemInfo itemInfo = new MaintenanceItemInfo(mode, layout);
+            Dradevio.Platform.Frameworks.Views.PluginBaseView view = item.GetItemView(itemInfo);
+            IItemViewModel page = itemInfo.RelativeItemViewModel;
+            page.PreparePage();
+            new System.Windows.Application().Run(new System.Windows.Window() { Title = "System Information", Content = view, Width = 800, Height = 900 });
+            bool valid = page.ValidatePage();
+            Console.WriteLine("ValidatePage: " + valid);
+            if (valid)
+            {
+                Console.WriteLine("ReflectPage: " + page.ReflectPage());
+            }
+            page.DeletePage();
+#else
+            Console.WriteLine("The settings page needs WPF on Windows.");
+#endif
             return 0;
         }
 

@@ -58,9 +58,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             {
                 //XMLをデシリアライズ
                 XmlSerializer ser = new XmlSerializer(typeof(CommonPlatformSetting));
-                // The added backslash doubles the folder's trailing one, giving
-                // "..\System\\System.xml"; Windows path handling treats this as the same file.
-                string filepath = COMMON_PLATFORM_SYSTEM + @"\" + COMMON_PLATFORM_SYSTEM_FILE;
+                // The folder and the file name are joined by Path.Combine, which adds no second
+                // separator after the folder's trailing one.
+                string filepath = Path.Combine(COMMON_PLATFORM_SYSTEM, COMMON_PLATFORM_SYSTEM_FILE);
 
                 //ファイルがなければ新規作成
                 if (!File.Exists(filepath))

@@ -871,6 +871,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // Copies the edited address into ConsoleSetting before SystemInfoSetting goes through
             // SaveAndReload below, so the saved file carries it.
             this.ConsoleSetting.MyNetworkIpaddress = this.NetworkIpaddress.ToString();
+            UpdateNetworkAdapterChanges();
 
             UpdatePatientIdPaddingMinLength();
             SaveOverlayPreviewSettingSetting();
@@ -932,8 +933,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             return true;
         }
 
+        /// <summary>
+        /// Loads the output priority list of the view model from the console setting.
+        /// </summary>
         public void LoadHostPrinterProperties()
         {
+            ItemViewViewModel.Loadprioritysetting();
         }
 
         /// <summary>

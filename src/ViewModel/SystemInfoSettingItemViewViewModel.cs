@@ -2176,8 +2176,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// </summary>
         public ObservableCollection<OutputPrioritySetting> OutPriority
         {
-            // OutPriority is not set in this class. The Up and Down functions throw if it is still
-            // null when a valid index is selected.
+            // Filled by Loadprioritysetting when the page is prepared. The Up and Down functions
+            // throw if it is still null when a valid index is selected.
             get { return _outPriority; }
             set
             {
@@ -2190,10 +2190,19 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
 
 
         /// <summary>
-        /// Nothing is loaded here, so OutPriority must be filled by an outside caller.
+        /// Fills OutPriority from the console setting's five text priorities, in order: hosts 1 to
+        /// 4, then printer 1.
         /// </summary>
         public void Loadprioritysetting()
         {
+            OutPriority = new ObservableCollection<OutputPrioritySetting>()
+            {
+                new OutputPrioritySetting { HostPriority = ConsoleSetting.Host1Priority },
+                new OutputPrioritySetting { HostPriority = ConsoleSetting.Host2Priority },
+                new OutputPrioritySetting { HostPriority = ConsoleSetting.Host3Priority },
+                new OutputPrioritySetting { HostPriority = ConsoleSetting.Host4Priority },
+                new OutputPrioritySetting { HostPriority = ConsoleSetting.Print1Priority }
+            };
         }
 
         /// <summary>
@@ -2332,12 +2341,16 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         }
 
         /// <summary>
-        /// Called after each move. It has no body, so a move changes only OutPriority and the
-        /// selection.
+        /// Called after each move. It writes the order back to the console setting's five text
+        /// priorities, so SaveSetting stores it.
         /// </summary>
         public void LoadMoveUpDown()
         {
-
+            ConsoleSetting.Host1Priority = OutPriority[0].HostPriority;
+            ConsoleSetting.Host2Priority = OutPriority[1].HostPriority;
+            ConsoleSetting.Host3Priority = OutPriority[2].HostPriority;
+            ConsoleSetting.Host4Priority = OutPriority[3].HostPriority;
+            ConsoleSetting.Print1Priority = OutPriority[4].HostPriority;
         }
 
         /// <summary>

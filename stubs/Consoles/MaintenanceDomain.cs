@@ -41,6 +41,22 @@ namespace Dradevio.Consoles.DomainExtenders.Interfaces.MaintenanceDomain
     }
 
     /// <summary>
+    /// The item info that the maintenance domain hands to GetItemView.
+    /// </summary>
+    public class MaintenanceItemInfo : IItemInfo
+    {
+        public MaintenanceItemInfo(SettingMode mode, LayoutType type)
+        {
+            Mode = mode;
+            Type = type;
+        }
+
+        public SettingMode Mode { get; private set; }
+        public LayoutType Type { get; private set; }
+        public IItemViewModel RelativeItemViewModel { get; set; }
+    }
+
+    /// <summary>
     /// The view model of one item's page.
     /// </summary>
     public interface IItemViewModel
