@@ -60,8 +60,7 @@ namespace Dradevio.Platform.Frameworks.Interfaces
     /// </summary>
     public enum MessageKind
     {
-        Notify,
-        Request
+        Notify
     }
 
     /// <summary>
@@ -76,8 +75,7 @@ namespace Dradevio.Platform.Frameworks.Interfaces
     /// </summary>
     public enum ReceiveMessageResult
     {
-        NotProcessed,
-        Processed
+        NotProcessed
     }
 
     /// <summary>
@@ -85,8 +83,7 @@ namespace Dradevio.Platform.Frameworks.Interfaces
     /// </summary>
     public enum PluginInitializeResult
     {
-        Success,
-        Failure
+        Success
     }
 
     /// <summary>
@@ -199,13 +196,11 @@ namespace Dradevio.Platform.Frameworks.Interfaces
         {
             DomainName = domainName;
             SupportedInterfaces = supportedInterfaces;
-            RequiredInterfaces = requiredInterfaces;
             ExtenderInterface = extenderInterface;
         }
 
         public string DomainName { get; private set; }
         public Type[] SupportedInterfaces { get; private set; }
-        public Type[] RequiredInterfaces { get; private set; }
         public Type ExtenderInterface { get; private set; }
     }
 
@@ -233,8 +228,7 @@ namespace Dradevio.Platform.Frameworks.Creators
     /// </summary>
     public enum SettingType
     {
-        Common,
-        User
+        Common
     }
 
     /// <summary>
@@ -242,8 +236,7 @@ namespace Dradevio.Platform.Frameworks.Creators
     /// </summary>
     public enum SettingKind
     {
-        System,
-        User
+        System
     }
 }
 
@@ -262,9 +255,7 @@ namespace Dradevio.Platform.Frameworks.Infos
     /// </summary>
     public enum LogLevel
     {
-        Info,
-        Warning,
-        Error
+        Info
     }
 }
 
