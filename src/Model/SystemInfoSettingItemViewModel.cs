@@ -722,6 +722,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:Release(DomainExtenderSettingInfoobj)  of SettingBase");
             Platform.SettingMaintenanceAccessor.Release(this.DomainExtenderSettingInfoobj);
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:Release(DomainExtenderSettingInfoobj)  of SettingBase");
+            Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:Release(DisplayItemInfoSettingPatientRegistration)  of SettingBase");
+            Platform.SettingMaintenanceAccessor.Release(this.DisplayItemInfoSettingPatientRegistration);
+            Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:Release(DisplayItemInfoSettingPatientRegistration)  of SettingBase");
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:Release(UserInfo)  of SettingBase");
             Platform.SettingMaintenanceAccessor.Release(this.UserInfo);
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:Release(UserInfo)  of SettingBase");
@@ -920,6 +923,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:SaveAndReload(DomainExtenderSettingInfoobj)  of SettingBase");
             Platform.SettingMaintenanceAccessor.SaveAndReload(DomainExtenderSettingInfoobj);
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:SaveAndReload(DomainExtenderSettingInfoobj)  of SettingBase");
+            Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:SaveAndReload(DisplayItemInfoSettingPatientRegistration)  of SettingBase");
+            Platform.SettingMaintenanceAccessor.SaveAndReload(DisplayItemInfoSettingPatientRegistration);
+            Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:SaveAndReload(DisplayItemInfoSettingPatientRegistration)  of SettingBase");
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()Start:SaveAndReload(UserInfo)  of SettingBase");
             Platform.SettingMaintenanceAccessor.SaveAndReload(this.UserInfo);
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:SaveSetting()End:SaveAndReload(UserInfo)  of SettingBase");
