@@ -1,6 +1,5 @@
 // Stand-in for the device library (AeroDRAccessLibraryCs): each class reads and writes the file at
 // the path it is given, XML for the masters and CSV for the FPD list.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
@@ -13,12 +12,13 @@ namespace AeroDRAccessLibraryCs
     public abstract class CXmlMaster<T> where T : new()
     {
         private readonly string _path;
-        private readonly bool _readOnly;
 
+        /// <summary>
+        /// The flag the callers pass with the path is not used by the stand-in.
+        /// </summary>
         protected CXmlMaster(string path, bool readOnly)
         {
             _path = path;
-            _readOnly = readOnly;
         }
 
         /// <summary>
@@ -41,10 +41,6 @@ namespace AeroDRAccessLibraryCs
 
         public void Save()
         {
-            if (_readOnly)
-            {
-                throw new InvalidOperationException(_path + " was opened read-only");
-            }
             using (StreamWriter writer = new StreamWriter(_path))
             {
                 new XmlSerializer(typeof(T)).Serialize(writer, Data);

@@ -179,12 +179,10 @@ namespace Dradevio.Platform.Frameworks.Interfaces
         {
             Name = name;
             Index = index;
-            Enabled = enabled;
         }
 
         public string Name { get; private set; }
         public int Index { get; private set; }
-        public bool Enabled { get; private set; }
     }
 
     /// <summary>
