@@ -263,6 +263,31 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             }
         }
 
+        /// <summary>
+        /// The screen saver codes are one-based (ScreenSaverOffMode 1:ON 2:OFF, ScreenSaverMode 1:TV
+        /// 2:montage) and the combo indexes zero-based, as for IndexSerious: index = code - 1.
+        /// </summary>
+        public int IndexScreenSaverOffMode
+        {
+            get { return this.ConsoleSetting.ScreenSaverOffMode - 1; }
+            set { this.ConsoleSetting.ScreenSaverOffMode = value + 1; }
+        }
+
+        public int IndexScreenSaverMode
+        {
+            get { return this.ConsoleSetting.ScreenSaverMode - 1; }
+            set { this.ConsoleSetting.ScreenSaverMode = value + 1; }
+        }
+
+        /// <summary>
+        /// The screen saver time as the text of its ScreenSaverStartTimeListData entry.
+        /// </summary>
+        public string ScreenSaverTimeItem
+        {
+            get { return this.ConsoleSetting.ScreenSaverTime.ToString(); }
+            set { this.ConsoleSetting.ScreenSaverTime = int.Parse(value); }
+        }
+
         public int OverlayPreviewSelectdIndex { get; set; }
 
         public string Host2Enable { get; set; }
