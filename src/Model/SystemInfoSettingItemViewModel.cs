@@ -860,6 +860,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // int.Parse in SaveSetting.
             WaitTime = AutoOutputSettingInfo.WaitTime.ToString();
             PriorDeleteFixValue = OrderDataManagerSettingInfo.PriorDeleteFixValue.ToString();
+            // The size to free (GiB) is the console setting's text AutomaticDeleteVolume.
+            AutoRemovalSize = this.ConsoleSetting.AutomaticDeleteVolume;
             PatientInfoWorkInfosSetting = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, WORKINFOSETTING_FILEPATH, typeof(PatientRegistrationWorkInfosSetting)) as PatientRegistrationWorkInfosSetting;
             // Appends the patient-info file name of the "PatientRegistration" work entry to the
             // base folder. For example, a file name "A.xml" gives
@@ -899,6 +901,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // Copies the edited address into ConsoleSetting before SystemInfoSetting goes through
             // SaveAndReload below, so the saved file carries it.
             this.ConsoleSetting.MyNetworkIpaddress = this.NetworkIpaddress.ToString();
+            this.ConsoleSetting.AutomaticDeleteVolume = AutoRemovalSize;
             UpdateNetworkAdapterChanges();
 
             UpdatePatientIdPaddingMinLength();

@@ -1924,6 +1924,25 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
             }
         }
 
+        private int _diskpercentaceindex = -1;
+        /// <summary>
+        /// The entry chosen in the DiskpercentaceList popup, -1 for none. Choosing entry i sets
+        /// AutoRemovalSize to DiskSizevalue[i] and shows it.
+        /// </summary>
+        public int DiskpercentaceIndex
+        {
+            get { return _diskpercentaceindex; }
+            set
+            {
+                _diskpercentaceindex = value;
+                if (value >= 0)
+                {
+                    AutoRemovalSize = DiskSizevalue[value].ToString();
+                    PropertyChanged(this, new PropertyChangedEventArgs("AutoRemovalSize"));
+                }
+            }
+        }
+
         /// <summary>
         /// ディスク容量設定ラベルのプロパティ
         /// </summary>
