@@ -867,16 +867,18 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // base folder. For example, a file name "A.xml" gives
             // "PatientRegistrationDomainExtender\A.xml". The DisplayItemInfosSetting load below
             // reads from that path, so this loop must run before it.
+            // The path is built in a local, so the base folder stays as it is for the next load.
+            string patientRegistrationFilePath = PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH;
             foreach (PatientRegistrationWorkInfoSetting aSettingWorkList in PatientInfoWorkInfosSetting.WorkInfoList)
             {
                 if (aSettingWorkList.WorkInfo.WorkInfoName == "PatientRegistration")
                 {
                     string FileName = PatientInfoWorkInfosSetting.WorkInfoList[PatientInfoWorkInfosSetting.WorkInfoList.IndexOf(aSettingWorkList)].PatientInfoFileName;
-                    PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH = PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH + FileName;
+                    patientRegistrationFilePath = PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH + FileName;
                 }
             }
             DomainExtenderSettingInfoobj = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, DOMAINEXTENDERINFOSETTING_FILEPATH, typeof(DomainExtenderSettingInfo)) as DomainExtenderSettingInfo;
-            DisplayItemInfoSettingPatientRegistration = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH, typeof(DisplayItemInfosSetting)) as DisplayItemInfosSetting;
+            DisplayItemInfoSettingPatientRegistration = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, patientRegistrationFilePath, typeof(DisplayItemInfosSetting)) as DisplayItemInfosSetting;
             this.UserInfo = Platform.SettingMaintenanceAccessor.GetSystemSettingMainte(SettingKind.System, USERINFO_FILEPATH, typeof(UserInfo)) as UserInfo;
             Platform.Logger.Log(LogLevel.Info, 0, "", "SystemInfoSettingDomainExtender:SystemInfoSettingItemViewModel:LoadSetting()End:GetSystemPluginSettingMethod of SettingBase");
         }
