@@ -2548,12 +2548,11 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         }
         public bool IsValid()
         {
-            // All three terms test the same property, so the result depends only on
-            // InstitutionNameLabelDataBind. In Dealer mode that returns a space, which is not
-            // empty, when the label is hidden.
-            return string.IsNullOrEmpty(IsValid("InstitutionNameLabelDataBind")) &&
-                string.IsNullOrEmpty(IsValid("InstitutionNameLabelDataBind"))
-                && string.IsNullOrEmpty(IsValid("InstitutionNameLabelDataBind"));
+            // The three terms are the rules that Dealer, User and Service mode all check: the
+            // room ID, the room name and the telephone number.
+            return string.IsNullOrEmpty(IsValid("DeviceUniqueIDLabelDataBind")) &&
+                string.IsNullOrEmpty(IsValid("DeviceExamRoomNameLabelDataBind"))
+                && string.IsNullOrEmpty(IsValid("InstitutionTelephoneLabelDataBind"));
         }
         /// <summary>
         /// The core of IDataErrorInfo. It returns an error text, or a single space as a hide
