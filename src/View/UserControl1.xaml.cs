@@ -61,10 +61,10 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                         txtIPAddress1.Text = "";
                     }
                 }
-                // Caps the box at three characters. Back, Delete and the arrows stay allowed so a
-                // full box can still be edited or left.
+                // Caps the box at three characters. Back, Delete, the arrows and Tab stay allowed so
+                // a full box can still be edited or left.
                 if (e.Key != Key.Back && e.Key != Key.Delete
-                    && e.Key != Key.Left && e.Key != Key.Right
+                    && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
                     && System.Convert.ToInt32(txtIPAddress1.Text.Length) >= 3)
                 {
                     e.Handled = true;
@@ -158,7 +158,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
-                    && e.Key != Key.Left && e.Key != Key.Right
+                    && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
                     && Convert.ToInt32(this.txtIPAddress2.Text.Length) >= 3)
                 {
                     e.Handled = true;
@@ -260,7 +260,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
-                    && e.Key != Key.Left && e.Key != Key.Right
+                    && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
                     && Convert.ToInt32(this.txtIPAddress3.Text.Length) >= 3)
                 {
                     e.Handled = true;
@@ -382,7 +382,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
-                    && e.Key != Key.Left && e.Key != Key.Right
+                    && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
                     && Convert.ToInt32(this.txtIPAddress4.Text.Length) >= 3)
                 {
                     e.Handled = true;
@@ -441,14 +441,14 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (txtIPAddress1.Text != EmptyString)
                     {
-                        // Any value from 255 upward is replaced by 255, and the caret stays in
+                        // Any value above 255 is replaced by 255, and the caret stays in
                         // this box. For example, typing 3, 0, 0 gives "300", which becomes "255".
-                        if (Convert.ToInt32(txtIPAddress1.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress1.Text) > maxipnum)
                         {
                             txtIPAddress1.Text = maxipnum.ToString();
                             txtIPAddress1.Focus();
                         }
-                        else if (Convert.ToInt32(txtIPAddress1.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress1.Text) <= maxipnum
                                 && Convert.ToInt32(txtIPAddress1.Text) >= minipnum
                                 && txtIPAddress1.Text.Length == maxlen)
                         {
@@ -478,12 +478,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (txtIPAddress1.Text != EmptyString)
                     {
-                        if (Convert.ToInt32(txtIPAddress1.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress1.Text) > maxipnum)
                         {
                             txtIPAddress1.Text = maxipnum.ToString();
                             txtIPAddress1.Focus();
                         }
-                        else if (Convert.ToInt32(txtIPAddress1.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress1.Text) <= maxipnum
                             && Convert.ToInt32(txtIPAddress1.Text) >= minipnum
                             && txtIPAddress1.Text.Length == maxlen)
                         {
@@ -514,12 +514,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
 
                     if (txtIPAddress2.Text != EmptyString)
                     {
-                        if (Convert.ToInt32(txtIPAddress2.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress2.Text) > maxipnum)
                         {
                             txtIPAddress2.Text = maxipnum.ToString();
                             txtIPAddress2.Focus();
                         }
-                        else if (Convert.ToInt32(txtIPAddress2.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress2.Text) <= maxipnum
                                 && Convert.ToInt32(txtIPAddress2.Text) >= minipnum
                                 && txtIPAddress2.Text.Length == maxlen)
                         {
@@ -554,12 +554,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (txtIPAddress2.Text != EmptyString)
                     {
-                        if (Convert.ToInt32(txtIPAddress2.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress2.Text) > maxipnum)
                         {
                             txtIPAddress2.Text = maxipnum.ToString();
                             txtIPAddress2.Focus();
                         }
-                        else if (Convert.ToInt32(txtIPAddress2.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress2.Text) <= maxipnum
                             && Convert.ToInt32(txtIPAddress2.Text) >= minipnum
                             && txtIPAddress2.Text.Length == maxlen)
                         {
@@ -595,12 +595,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
 
                     if (txtIPAddress3.Text != EmptyString)
                     {
-                        if (Convert.ToInt32(txtIPAddress3.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress3.Text) > maxipnum)
                         {
                             txtIPAddress3.Text = maxipnum.ToString();
                             txtIPAddress3.Focus();
                         }
-                        else if (Convert.ToInt32(txtIPAddress3.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress3.Text) <= maxipnum
                                 && Convert.ToInt32(txtIPAddress3.Text) >= minipnum
                                 && txtIPAddress3.Text.Length == maxlen)
                         {
@@ -633,12 +633,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (txtIPAddress3.Text != EmptyString)
                     {
-                        if (Convert.ToInt32(txtIPAddress3.Text) >= maxipnum)
+                        if (Convert.ToInt32(txtIPAddress3.Text) > maxipnum)
                         {
                             txtIPAddress3.Focus();
                             txtIPAddress3.Text = maxipnum.ToString();
                         }
-                        else if (Convert.ToInt32(txtIPAddress3.Text) < maxipnum
+                        else if (Convert.ToInt32(txtIPAddress3.Text) <= maxipnum
                             && Convert.ToInt32(txtIPAddress3.Text) >= minipnum
                             && txtIPAddress3.Text.Length == maxlen)
                         {
