@@ -25,9 +25,15 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // Reading fails with an exception if ItemInfoList.xml is missing, so construction
             // fails too.
             TextReader reader = new StreamReader(Path.Combine(_ApplicationRootPath, "ItemInfoList.xml"));
-            _ItemInfo = (ItemInfo)serializer.Deserialize(reader);
-            // Close is skipped if Deserialize throws, which leaves the file open.
-            reader.Close();
+            try
+            {
+                _ItemInfo = (ItemInfo)serializer.Deserialize(reader);
+            }
+            finally
+            {
+                // Close runs even when Deserialize throws, so the file is not left open.
+                reader.Close();
+            }
         }
 
         /// <summary>

@@ -62,10 +62,16 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             // Deserialization builds the whole screen layout. Every section and label read below
             // must be present in the XML, or the matching LocalizeInfo assignment fails on a null
             // reference.
-            _SysInfoDispSetting = (SystemInfoDisplaySetting)serializer.Deserialize(textReader);
-            // The reader is closed as soon as the layout is in memory, so the file is not held
-            // open for the lifetime of this object.
-            textReader.Close();
+            try
+            {
+                _SysInfoDispSetting = (SystemInfoDisplaySetting)serializer.Deserialize(textReader);
+            }
+            finally
+            {
+                // The reader is closed as soon as the layout is in memory, or when reading it
+                // fails, so the file is not held open for the lifetime of this object.
+                textReader.Close();
+            }
 
             // IDシステム情報ディスプレイ-リストボックス
             UpdateComboxItems(displaySettings);

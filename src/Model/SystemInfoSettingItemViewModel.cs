@@ -622,8 +622,14 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             CommonPlatformSettingInfo = new CommonPlatformSetting();
             XmlSerializer aSerializer = new XmlSerializer(typeof(CommonPlatformSetting));
             TextReader aReader = (TextReader)new StreamReader(COMMONPLATFORMSETTING_FILEPATH);
-            CommonPlatformSettingInfo = (CommonPlatformSetting)aSerializer.Deserialize(aReader);
-            aReader.Close();
+            try
+            {
+                CommonPlatformSettingInfo = (CommonPlatformSetting)aSerializer.Deserialize(aReader);
+            }
+            finally
+            {
+                aReader.Close();
+            }
         }
 
         public void SaveCommonPlatformSetting()
@@ -761,6 +767,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             RoomSettingInfo.Close();
             FpdManageSetting.Close();
             RmServerSetting.Close();
+            RmConfigData.Close();
             ItemView = null;
             ItemViewViewModel = null;
         }

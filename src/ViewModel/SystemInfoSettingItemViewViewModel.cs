@@ -2483,15 +2483,19 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
             try
             {
                 var diskQuery = new SelectQuery(queryDiskSpace);
-                var diskSearcher = new ManagementObjectSearcher(diskQuery);
-                // The query filters on DeviceID, so at most one logical disk is expected here.
-                foreach (ManagementObject queryObj in diskSearcher.Get())
+                // The searcher and its results are disposed when the query is done.
+                using (var diskSearcher = new ManagementObjectSearcher(diskQuery))
+                using (ManagementObjectCollection diskResults = diskSearcher.Get())
                 {
-                    // WMI reports Size as an unsigned 64-bit byte count. It is narrowed to long,
-                    // which holds any real disk size. If the query returns several rows, the last
-                    // one wins. If it returns none, diskSize stays 0.
-                    ulong size = (ulong)queryObj["Size"];
-                    diskSize = (long)size;
+                    // The query filters on DeviceID, so at most one logical disk is expected here.
+                    foreach (ManagementObject queryObj in diskResults)
+                    {
+                        // WMI reports Size as an unsigned 64-bit byte count. It is narrowed to
+                        // long, which holds any real disk size. If the query returns several
+                        // rows, the last one wins. If it returns none, diskSize stays 0.
+                        ulong size = (ulong)queryObj["Size"];
+                        diskSize = (long)size;
+                    }
                 }
             }
             catch (System.Exception ex)
