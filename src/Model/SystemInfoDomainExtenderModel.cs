@@ -36,8 +36,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         private List<IItemInfo> ItemInfoList = null;
 
         /// <summary>
-        /// Grows by one on each GetItemView call and is never cleared, so it stays index-aligned
-        /// with ItemInfoList.
+        /// Holds the latest view model of each item info, at the same index as in ItemInfoList.
         /// </summary>
         private List<SystemInfoSettingItemViewModel> ItemViewModelList = null;
 
@@ -123,10 +122,16 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         public PluginBaseView GetItemView(IItemInfo iteminfo)
         {
             // Each call builds a new view model, even when the same item info is passed again.
-            // Repeated calls therefore add duplicate entries to both lists.
+            // The entry kept for that item info is then dropped from both lists.
             PluginBaseView viewObj = null;
             var itemView = new SystemInfoSettingItemViewModel(iteminfo, this);
             viewObj = itemView.GetItemView();
+            int index = ItemInfoList.IndexOf(iteminfo);
+            if (index >= 0)
+            {
+                ItemInfoList.RemoveAt(index);
+                ItemViewModelList.RemoveAt(index);
+            }
             // The item info and its view model are appended together so the two lists stay the
             // same length.
             ItemInfoList.Add(iteminfo);

@@ -38,9 +38,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         protected virtual void OnPropertyChanged(string propertyName)
         {
             // Unknown names are dropped silently, so no notification goes out; a misspelled name
-            // leaves the bound view stale instead of throwing. A null or empty name also fails the
-            // lookup here.
-            if (!VerifyPropertyName(propertyName))
+            // leaves the bound view stale instead of throwing. A null or empty name skips the
+            // lookup and goes out as is, telling the view that every property changed.
+            if (!string.IsNullOrEmpty(propertyName) && !VerifyPropertyName(propertyName))
                 return;
 
             // Copy to a local so a handler unsubscribing on another thread between the null check
