@@ -7,7 +7,7 @@ using Xunit;
 namespace SystemInfoDomainExtender.Tests
 {
     /// <summary>
-    /// J14: the common platform file, created with defaults or read, and its XML form.
+    /// The common platform file, created with defaults or read, and its XML form.
     /// </summary>
     public class CommonPlatformSettingTests : IDisposable
     {

@@ -11,7 +11,7 @@ using Request = Dradevio.Consoles.Domains.Datas.SystemConfigDomain;
 namespace SystemInfoDomainExtender.Tests
 {
     /// <summary>
-    /// J2-J6: the plug-in started by the host, its feature info and its maintenance item.
+    /// The plug-in started by the host, its feature info and its maintenance item.
     /// </summary>
     public class DomainExtenderTests
     {

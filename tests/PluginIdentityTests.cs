@@ -6,7 +6,7 @@ using Extender = Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Sy
 namespace SystemInfoDomainExtender.Tests
 {
     /// <summary>
-    /// J1: the plug-in's identity as the host reads it.
+    /// The plug-in's identity as the host reads it.
     /// </summary>
     public class PluginIdentityTests
     {
