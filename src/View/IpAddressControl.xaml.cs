@@ -5,7 +5,7 @@ using System.Windows.Input;
 
 namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
 {
-    public partial class UserControl1 : UserControl
+    public partial class IpAddressControl : UserControl
     {
         /// <summary>
         /// These fields act as constants for the handlers. The valid octet range is 1 to 255 for
@@ -22,7 +22,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
         private bool flagArrow = false;
         private int zero = 0;
 
-        public UserControl1()
+        public IpAddressControl()
         {
             InitializeComponent();
         }
