@@ -370,75 +370,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         public List<string> ScreenSavermodeListData { get; set; }
 
         /// <summary>
-        /// The property changed event handler
-        /// </summary>
-        private PropertyChangedEventHandler propertyChangedEventHandler = delegate (object sender, PropertyChangedEventArgs e) { };
-
-        /// <summary>
         /// Occurs when a property value changes.
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            // Subscribing never takes a lock. A new delegate is built and swapped into the field
-            // only if no other thread changed the field in the meantime. Otherwise the work is
-            // retried.
-            add
-            {
-                // This is a snapshot of the current handler list. The field starts as an empty
-                // delegate, so the first subscription combines onto that no-op instead of onto
-                // null.
-                PropertyChangedEventHandler handler = this.propertyChangedEventHandler;
-                PropertyChangedEventHandler changedEvent;
-                // Each pass assumes the snapshot is still current. The loop ends only when the
-                // swap below confirms that assumption.
-                do
-                {
-                    // This keeps the value the swap is compared against. Without it, a retry would
-                    // compare against a stale list and could overwrite another thread's
-                    // subscriber.
-                    changedEvent = handler;
-                    // Delegates are immutable, so Combine returns a new invocation list and leaves
-                    // the shared one untouched. Adding the same handler twice appends it twice,
-                    // and it is then invoked twice per notification. Combining a null value
-                    // returns the existing list.
-                    PropertyChangedEventHandler changedHandler = (PropertyChangedEventHandler)System.Delegate.Combine(changedEvent, value);
-                    // CompareExchange writes the new list only if the field still holds
-                    // changedEvent, and it always returns what the field held before. A returned
-                    // value different from changedEvent means another add or remove won the race.
-                    // That returned value becomes the next snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, changedHandler, changedEvent);
-                }
-                while (handler != changedEvent);
-            }
-
-            // Unsubscribing uses the same compare-and-swap retry loop as add. This lets concurrent
-            // add and remove calls interleave without losing one another's changes.
-            remove
-            {
-                // This is a fresh snapshot of the shared handler list. Removal works on this copy,
-                // never on the field directly.
-                PropertyChangedEventHandler handler = this.propertyChangedEventHandler;
-                PropertyChangedEventHandler changedEvent;
-                // The loop repeats until the removal is applied to the list that was actually
-                // current at the moment of the swap.
-                do
-                {
-                    // The snapshot is remembered so the swap can detect whether another thread
-                    // replaced the list since it was read.
-                    changedEvent = handler;
-                    // Delegate.Remove drops the last occurrence of value's invocation list. If
-                    // value was added twice, one remove leaves one copy behind. A handler that was
-                    // never added, or a null value, returns the list unchanged, so the swap below
-                    // still succeeds and nothing is removed. The private no-op delegate cannot be
-                    // passed in from outside, so removal never empties the field to null.
-                    PropertyChangedEventHandler changedHandler = (PropertyChangedEventHandler)System.Delegate.Remove(changedEvent, value);
-                    // The swap succeeds only if the field still equals changedEvent. On failure,
-                    // the value another thread stored is used as the new snapshot and Remove runs
-                    // again against it.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, changedHandler, changedEvent);
-                }
-                while (handler != changedEvent);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged = delegate (object sender, PropertyChangedEventArgs e) { };
     }
 }
