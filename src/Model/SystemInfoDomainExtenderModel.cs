@@ -123,9 +123,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         {
             // Each call builds a new view model, even when the same item info is passed again.
             // The entry kept for that item info is then dropped from both lists.
-            PluginBaseView viewObj = null;
             var itemView = new SystemInfoSettingItemViewModel(iteminfo, this);
-            viewObj = itemView.GetItemView();
+            PluginBaseView viewObj = itemView.GetItemView();
             int index = ItemInfoList.IndexOf(iteminfo);
             if (index >= 0)
             {
@@ -162,48 +161,45 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         /// <summary>
         /// Attach and detach always report success and keep no reference to the domain model.
         /// </summary>
-        public bool AttachDomainModel( IDomainModel domainModel )
-{
-return true ;
-}
+        public bool AttachDomainModel(IDomainModel domainModel)
+        {
+            return true;
+        }
 
-public bool DetachDomainModel( IDomainModel domainModel )
-{
-return true ;
-}
+        public bool DetachDomainModel(IDomainModel domainModel)
+        {
+            return true;
+        }
 
-/// <summary>
-/// This is the only category interface this item requires. It matches the supported interface
-/// declared in GetDomainExtenderFeatureInfo.
-/// </summary>
-public Type [] GetRequireCategoryInterface( )
-{
-    Platform . Log . Debug ( "SystemInfo:GetRequireCategoryInterface:Start" ) ;
+        /// <summary>
+        /// This is the only category interface this item requires. It matches the supported interface
+        /// declared in GetDomainExtenderFeatureInfo.
+        /// </summary>
+        public Type[] GetRequireCategoryInterface()
+        {
+            Platform.Log.Debug("SystemInfo:GetRequireCategoryInterface:Start");
 
-List< Type > types = new List< Type > ( ) ;
-types . Add ( typeof ( IMaintenanceDomainMessageManageInterface ) ) ;
+            List<Type> types = new List<Type>();
+            types.Add(typeof(IMaintenanceDomainMessageManageInterface));
 
-    Platform . Log . Debug ( "SystemInfo:GetRequireCategoryInterface:End" ) ;
+            Platform.Log.Debug("SystemInfo:GetRequireCategoryInterface:End");
 
-    return types . ToArray ( ) ;
-}
+            return types.ToArray();
+        }
 
-/// <summary>
-/// This item has no view of its own; views come from GetItemView per item, so GetPluginBaseView
-/// returns null.
-/// </summary>
-public bool HasPluginBaseView( )
-{
-return false ;
-}
+        /// <summary>
+        /// This item has no view of its own; views come from GetItemView per item, so GetPluginBaseView
+        /// returns null.
+        /// </summary>
+        public bool HasPluginBaseView()
+        {
+            return false;
+        }
 
-public PluginBaseView GetPluginBaseView( )
-{
-return null ;
-}
-
-
-
+        public PluginBaseView GetPluginBaseView()
+        {
+            return null;
+        }
 
         /// <summary>
         /// analysis consolesystem return and join SettingRequestData
@@ -222,23 +218,20 @@ return null ;
                     // Only Custom mode groups with Table layout reach here. Every small level gets
                     // a follow-up ListBox request that selects at small-level granularity within
                     // the large level.
-                    foreach (var l in listSettingMode.Type.ListLargeLevel)
+                    foreach (LargeLevel listLargeLevel in listSettingMode.Type.ListLargeLevel)
                     {
-                        LargeLevel listLargeLevel = l;
                         // The ID's first two characters are dropped and the rest is read as hex,
                         // so an ID of "0x1A" gives 26. An ID shorter than two characters makes
                         // Substring throw; a non-hex remainder makes Convert throw.
                         uint larIndex = Convert.ToUInt32(listLargeLevel.LargeLevelID.Substring(2), 16);
-                        foreach (var m in listLargeLevel.MidLevelList)
+                        foreach (MidLevel listMidLevel in listLargeLevel.MidLevelList)
                         {
-                            MidLevel listMidLevel = m;
                             // The mid-level ID must follow the same format, because parsing throws
                             // on a bad value. The result is not placed in the request; MiddleLevel
                             // stays 0.
                             uint midIndex = Convert.ToUInt32(listMidLevel.MiddleLevelID.Substring(2), 16);
-                            foreach (var s in listMidLevel.SmallLevelList)
+                            foreach (SmallLevel listSmLevel in listMidLevel.SmallLevelList)
                             {
-                                SmallLevel listSmLevel = s;
                                 // All small levels under one large level receive identical request
                                 // data. The small-level index is always 0, and only the
                                 // large-level index changes.
@@ -270,19 +263,16 @@ return null ;
                     // Calibration device selection differs from Custom in one way: it also targets
                     // level 1 with the same large-level index. Otherwise it builds the same
                     // per-small-level ListBox request.
-                    foreach (var l in listSettingMode.Type.ListLargeLevel)
+                    foreach (LargeLevel listLargeLevel in listSettingMode.Type.ListLargeLevel)
                     {
-                        LargeLevel listLargeLevel = l;
                         // This uses the same hex parsing as in Custom mode, so a malformed ID
                         // throws here too.
                         uint larIndex = Convert.ToUInt32(listLargeLevel.LargeLevelID.Substring(2), 16);
-                        foreach (var m in listLargeLevel.MidLevelList)
+                        foreach (MidLevel listMidLevel in listLargeLevel.MidLevelList)
                         {
-                            MidLevel listMidLevel = m;
                             uint midIndex = Convert.ToUInt32(listMidLevel.MiddleLevelID.Substring(2), 16);
-                            foreach (var s in listMidLevel.SmallLevelList)
+                            foreach (SmallLevel listSmLevel in listMidLevel.SmallLevelList)
                             {
-                                SmallLevel listSmLevel = s;
                                 listSmLevel.SendAlternateRequest = SendAlternativeRequest.Available;
                                 listSmLevel.AlternateRequestData = new SettingRequestData()
                                 {
@@ -314,19 +304,16 @@ return null ;
 
                     // Particular item selection builds the same request as calibration device
                     // selection, with only the setting mode changed.
-                    foreach (var l in listSettingMode.Type.ListLargeLevel)
+                    foreach (LargeLevel listLargeLevel in listSettingMode.Type.ListLargeLevel)
                     {
-                        LargeLevel listLargeLevel = l;
                         // This uses the same hex parsing as above, so a malformed ID throws here
                         // too.
                         uint larIndex = Convert.ToUInt32(listLargeLevel.LargeLevelID.Substring(2), 16);
-                        foreach (var m in listLargeLevel.MidLevelList)
+                        foreach (MidLevel listMidLevel in listLargeLevel.MidLevelList)
                         {
-                            MidLevel listMidLevel = m;
                             uint midIndex = Convert.ToUInt32(listMidLevel.MiddleLevelID.Substring(2), 16);
-                            foreach (var s in listMidLevel.SmallLevelList)
+                            foreach (SmallLevel listSmLevel in listMidLevel.SmallLevelList)
                             {
-                                SmallLevel listSmLevel = s;
                                 listSmLevel.SendAlternateRequest = SendAlternativeRequest.Available;
                                 listSmLevel.AlternateRequestData = new SettingRequestData()
                                 {
