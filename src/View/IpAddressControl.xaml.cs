@@ -47,13 +47,12 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.On)
             {
-                if (txtIPAddress1.SelectionLength >= 3)
+                if (txtIPAddress1.SelectionLength >= maxlen)
                 {
-                    // Key values 34 to 43 are Key.D0 to Key.D9 and 74 to 83 are Key.NumPad0 to
-                    // Key.NumPad9. With the input method on, e.Key reports Key.ImeProcessed, so
-                    // the real key has to be read from e.ImeProcessedKey.
-                    if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43)
-                           || ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                    // With the input method on, e.Key reports Key.ImeProcessed, so the real key
+                    // has to be read from e.ImeProcessedKey.
+                    if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9)
+                           || (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                     {
                         // When all three digits are selected, typing a digit clears the box first,
                         // so the new digit starts a fresh number. The three-digit cap below then
@@ -65,7 +64,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 // a full box can still be edited or left.
                 if (e.Key != Key.Back && e.Key != Key.Delete
                     && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
-                    && System.Convert.ToInt32(txtIPAddress1.Text.Length) >= 3)
+                    && txtIPAddress1.Text.Length >= maxlen)
                 {
                     e.Handled = true;
                 }
@@ -73,8 +72,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 // With the input method on, a key passes only if it is a digit, an arrow, Back,
                 // Tab, Delete or Return, checked on both e.Key and e.ImeProcessedKey. Everything
                 // else is swallowed.
-                if (((int)e.ImeProcessedKey < 34 || (int)e.ImeProcessedKey > 43)
-                        && ((int)e.ImeProcessedKey < 74 || (int)e.ImeProcessedKey > 83)
+                if ((e.ImeProcessedKey < Key.D0 || e.ImeProcessedKey > Key.D9)
+                        && (e.ImeProcessedKey < Key.NumPad0 || e.ImeProcessedKey > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left && e.ImeProcessedKey != Key.Right && e.ImeProcessedKey != Key.Left
                         && e.ImeProcessedKey != Key.Back && e.Key != Key.Back && e.ImeProcessedKey != Key.Tab
                         && e.Key != Key.Tab && e.ImeProcessedKey != Key.Delete && e.Key != Key.Delete
@@ -89,17 +88,17 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                     {
                         // Only a three-character value can exceed 255. It is clamped before focus
                         // moves on, so the box never keeps an out-of-range number.
-                        if (Convert.ToInt32(txtIPAddress1.Text.Length) >= 3 && Convert.ToInt32(txtIPAddress1.Text) > 255)
+                        if (txtIPAddress1.Text.Length >= maxlen && Convert.ToInt32(txtIPAddress1.Text) > maxipnum)
                         {
                             txtIPAddress2.Select(txtIPAddress2.Text.Length, 0);
-                            txtIPAddress1.Text = "255";
+                            txtIPAddress1.Text = maxipnum.ToString();
                             txtIPAddress2.Focus();
                         }
                         txtIPAddress2.Select(txtIPAddress2.Text.Length, 0);
                         txtIPAddress2.Focus();
                     }
                 }
-                else if (e.Key == Key.Right && txtIPAddress1.CaretIndex.ToString() == txtIPAddress1.Text.Length.ToString())
+                else if (e.Key == Key.Right && txtIPAddress1.CaretIndex == txtIPAddress1.Text.Length)
                 {
                     this.flagArrow = true;
                 }
@@ -109,7 +108,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 // With the input method off, e.Key is the real key. Digits, arrows, Back, Tab,
                 // Shift, Delete and Return pass, and every other key is dropped before the TextBox
                 // sees it.
-                if (((int)e.Key < 34 || (int)e.Key > 43) && ((int)e.Key < 74 || (int)e.Key > 83)
+                if ((e.Key < Key.D0 || e.Key > Key.D9) && (e.Key < Key.NumPad0 || e.Key > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left && e.Key != Key.Back &&
                             e.Key != Key.Tab && e.Key != Key.LeftShift && e.Key != Key.RightShift &&
                             e.Key != Key.Delete && e.Key != Key.Return))
@@ -149,23 +148,23 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.On)
             {
-                if (this.txtIPAddress2.SelectionLength >= 3)
+                if (this.txtIPAddress2.SelectionLength >= maxlen)
                 {
-                    if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43)
-                        || ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                    if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9)
+                        || (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                     {
                         this.txtIPAddress2.Text = "";
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
                     && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
-                    && Convert.ToInt32(this.txtIPAddress2.Text.Length) >= 3)
+                    && this.txtIPAddress2.Text.Length >= maxlen)
                 {
                     e.Handled = true;
                 }
 
-                if (((int)e.ImeProcessedKey < 34 || (int)e.ImeProcessedKey > 43)
-                        && ((int)e.ImeProcessedKey < 74 || (int)e.ImeProcessedKey > 83)
+                if ((e.ImeProcessedKey < Key.D0 || e.ImeProcessedKey > Key.D9)
+                        && (e.ImeProcessedKey < Key.NumPad0 || e.ImeProcessedKey > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left
                         && e.ImeProcessedKey != Key.Back && e.Key != Key.Back
                         && e.Key != Key.Tab && e.Key != Key.Delete
@@ -178,10 +177,10 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (this.txtIPAddress2.Text != this.EmptyString && this.txtIPAddress2.Text != "0")
                     {
-                        if (Convert.ToInt32(this.txtIPAddress2.Text.Length) >= 3 && Convert.ToInt32(this.txtIPAddress2.Text) > 255)
+                        if (this.txtIPAddress2.Text.Length >= maxlen && Convert.ToInt32(this.txtIPAddress2.Text) > maxipnum)
                         {
                             this.txtIPAddress3.Select(this.txtIPAddress2.Text.Length, 0);
-                            this.txtIPAddress2.Text = "255";
+                            this.txtIPAddress2.Text = maxipnum.ToString();
                             this.txtIPAddress3.Focus();
                         }
                         this.txtIPAddress3.Select(this.txtIPAddress3.Text.Length, this.zero);
@@ -205,7 +204,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.Key < 34 || (int)e.Key > 43) && ((int)e.Key < 74 || (int)e.Key > 83)
+                if ((e.Key < Key.D0 || e.Key > Key.D9) && (e.Key < Key.NumPad0 || e.Key > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left && e.Key != Key.Back &&
                             e.Key != Key.Tab && e.Key != Key.LeftShift && e.Key != Key.RightShift &&
                             e.Key != Key.Delete && e.Key != Key.Return))
@@ -251,23 +250,23 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.On)
             {
-                if (this.txtIPAddress3.SelectionLength >= 3)
+                if (this.txtIPAddress3.SelectionLength >= maxlen)
                 {
-                    if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43)
-                        || ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                    if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9)
+                        || (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                     {
                         this.txtIPAddress3.Text = "";
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
                     && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
-                    && Convert.ToInt32(this.txtIPAddress3.Text.Length) >= 3)
+                    && this.txtIPAddress3.Text.Length >= maxlen)
                 {
                     e.Handled = true;
                 }
 
-                if (((int)e.ImeProcessedKey < 34 || (int)e.ImeProcessedKey > 43)
-                        && ((int)e.ImeProcessedKey < 74 || (int)e.ImeProcessedKey > 83)
+                if ((e.ImeProcessedKey < Key.D0 || e.ImeProcessedKey > Key.D9)
+                        && (e.ImeProcessedKey < Key.NumPad0 || e.ImeProcessedKey > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left
                         && e.ImeProcessedKey != Key.Back && e.Key != Key.Back
                         && e.Key != Key.Tab && e.Key != Key.Delete
@@ -280,10 +279,10 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (this.txtIPAddress3.Text != this.EmptyString && this.txtIPAddress3.Text != "0")
                     {
-                        if (Convert.ToInt32(this.txtIPAddress3.Text.Length) >= 3 && Convert.ToInt32(this.txtIPAddress3.Text) > 255)
+                        if (this.txtIPAddress3.Text.Length >= maxlen && Convert.ToInt32(this.txtIPAddress3.Text) > maxipnum)
                         {
                             this.txtIPAddress4.Select(this.txtIPAddress3.Text.Length, 0);
-                            this.txtIPAddress3.Text = "255";
+                            this.txtIPAddress3.Text = maxipnum.ToString();
                             this.txtIPAddress4.Focus();
                         }
                         this.txtIPAddress4.Select(this.txtIPAddress4.Text.Length, this.zero);
@@ -308,7 +307,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.Key < 34 || (int)e.Key > 43) && ((int)e.Key < 74 || (int)e.Key > 83)
+                if ((e.Key < Key.D0 || e.Key > Key.D9) && (e.Key < Key.NumPad0 || e.Key > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left && e.Key != Key.Back &&
                             e.Key != Key.Tab &&
                             e.Key != Key.Delete && e.Key != Key.Return))
@@ -354,7 +353,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.Off)
             {
-                if (((int)e.Key < 34 || (int)e.Key > 43) && ((int)e.Key < 74 || (int)e.Key > 83)
+                if ((e.Key < Key.D0 || e.Key > Key.D9) && (e.Key < Key.NumPad0 || e.Key > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left && e.Key != Key.Back &&
                             e.Key != Key.Tab &&
                             e.Key != Key.Delete && e.Key != Key.Return))
@@ -373,23 +372,23 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (this.txtIPAddress4.SelectionLength >= 3)
+                if (this.txtIPAddress4.SelectionLength >= maxlen)
                 {
-                    if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43)
-                        || ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                    if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9)
+                        || (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                     {
                         this.txtIPAddress4.Text = "";
                     }
                 }
                 if (e.Key != Key.Back && e.Key != Key.Delete
                     && e.Key != Key.Left && e.Key != Key.Right && e.Key != Key.Tab
-                    && Convert.ToInt32(this.txtIPAddress4.Text.Length) >= 3)
+                    && this.txtIPAddress4.Text.Length >= maxlen)
                 {
                     e.Handled = true;
                 }
 
-                if (((int)e.ImeProcessedKey < 34 || (int)e.ImeProcessedKey > 43)
-                        && ((int)e.ImeProcessedKey < 74 || (int)e.ImeProcessedKey > 83)
+                if ((e.ImeProcessedKey < Key.D0 || e.ImeProcessedKey > Key.D9)
+                        && (e.ImeProcessedKey < Key.NumPad0 || e.ImeProcessedKey > Key.NumPad9)
                         && (e.Key != Key.Right && e.Key != Key.Left
                         && e.ImeProcessedKey != Key.Back && e.Key != Key.Back
                             && e.Key != Key.Tab &&
@@ -401,9 +400,9 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
                 {
                     if (this.txtIPAddress4.Text != this.EmptyString && this.txtIPAddress4.Text != "0")
                     {
-                        if (Convert.ToInt32(this.txtIPAddress4.Text.Length) >= 3 && Convert.ToInt32(this.txtIPAddress4.Text) > 255)
+                        if (this.txtIPAddress4.Text.Length >= maxlen && Convert.ToInt32(this.txtIPAddress4.Text) > maxipnum)
                         {
-                            this.txtIPAddress4.Text = "255";
+                            this.txtIPAddress4.Text = maxipnum.ToString();
                             this.txtIPAddress4.Focus();
                         }
                         this.txtIPAddress1.Focus();
@@ -437,7 +436,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.Off)
             {
-                if (((int)e.Key >= 34 && (int)e.Key <= 43) || ((int)e.Key >= 74 && (int)e.Key <= 83))
+                if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
                 {
                     if (txtIPAddress1.Text != EmptyString)
                     {
@@ -473,8 +472,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43) ||
-                    ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9) ||
+                    (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                 {
                     if (txtIPAddress1.Text != EmptyString)
                     {
@@ -509,7 +508,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
         {
             if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.Off)
             {
-                if (((int)e.Key >= 34 && (int)e.Key <= 43) || ((int)e.Key >= 74 && (int)e.Key <= 83))
+                if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
                 {
 
                     if (txtIPAddress2.Text != EmptyString)
@@ -549,8 +548,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43) ||
-                    ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9) ||
+                    (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                 {
                     if (txtIPAddress2.Text != EmptyString)
                     {
@@ -590,7 +589,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
         {
             if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.Off)
             {
-                if (((int)e.Key >= 34 && (int)e.Key <= 43) || ((int)e.Key >= 74 && (int)e.Key <= 83))
+                if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
                 {
 
                     if (txtIPAddress3.Text != EmptyString)
@@ -628,8 +627,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43) ||
-                    ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9) ||
+                    (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                 {
                     if (txtIPAddress3.Text != EmptyString)
                     {
@@ -673,7 +672,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
         {
             if (System.Windows.Input.InputMethod.Current.ImeState == System.Windows.Input.InputMethodState.Off)
             {
-                if (((int)e.Key >= 34 && (int)e.Key <= 43) || ((int)e.Key >= 74 && (int)e.Key <= 83))
+                if ((e.Key >= Key.D0 && e.Key <= Key.D9) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
                 {
                     if (txtIPAddress4.Text != EmptyString)
                     {
@@ -694,8 +693,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
             }
             else
             {
-                if (((int)e.ImeProcessedKey >= 34 && (int)e.ImeProcessedKey <= 43) ||
-                    ((int)e.ImeProcessedKey >= 74 && (int)e.ImeProcessedKey <= 83))
+                if ((e.ImeProcessedKey >= Key.D0 && e.ImeProcessedKey <= Key.D9) ||
+                    (e.ImeProcessedKey >= Key.NumPad0 && e.ImeProcessedKey <= Key.NumPad9))
                 {
                     if (txtIPAddress4.Text != EmptyString)
                     {
@@ -724,10 +723,8 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.View
         /// </summary>
         private void TextBox_GotFocus(object sender, RoutedEventArgs e)
         {
-            System.Windows.Controls.TextBox textBox = new TextBox();
-            // The sender is always one of the four TextBoxes wired in the XAML, which replaces the
-            // instance created on the line above.
-            textBox = sender as TextBox;
+            // The sender is always one of the four TextBoxes wired in the XAML.
+            TextBox textBox = sender as TextBox;
             textBox.SelectAll();
         }
         #endregion
