@@ -114,8 +114,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         /// </summary>
         public override string ToString()
         {
-            string p = this.UserControlip1 + "." + this.UserControlip2 + "." + this.UserControlip3 + "." + this.UserControlip4;
-            return p;
+            return this.UserControlip1 + "." + this.UserControlip2 + "." + this.UserControlip3 + "." + this.UserControlip4;
         }
     }
 }

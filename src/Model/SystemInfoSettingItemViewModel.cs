@@ -621,7 +621,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         {
             CommonPlatformSettingInfo = new CommonPlatformSetting();
             XmlSerializer aSerializer = new XmlSerializer(typeof(CommonPlatformSetting));
-            TextReader aReader = (TextReader)new StreamReader(COMMONPLATFORMSETTING_FILEPATH);
+            TextReader aReader = new StreamReader(COMMONPLATFORMSETTING_FILEPATH);
             try
             {
                 CommonPlatformSettingInfo = (CommonPlatformSetting)aSerializer.Deserialize(aReader);
@@ -635,7 +635,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         public void SaveCommonPlatformSetting()
         {
             XmlSerializer aSerializer = new XmlSerializer(typeof(CommonPlatformSetting));
-            TextWriter aWriter = (TextWriter)new StreamWriter(COMMONPLATFORMSETTING_FILEPATH);
+            TextWriter aWriter = new StreamWriter(COMMONPLATFORMSETTING_FILEPATH);
             aSerializer.Serialize(aWriter, CommonPlatformSettingInfo);
             aWriter.Close();
         }
@@ -792,7 +792,6 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
         public bool ReflectPage()
         {
             bool result = true;
-            bool cantchangerestart = false;
             result &= this.SaveSetting();
             return result;
         }
@@ -880,7 +879,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
             {
                 if (aSettingWorkList.WorkInfo.WorkInfoName == "PatientRegistration")
                 {
-                    string FileName = PatientInfoWorkInfosSetting.WorkInfoList[PatientInfoWorkInfosSetting.WorkInfoList.IndexOf(aSettingWorkList)].PatientInfoFileName;
+                    string FileName = aSettingWorkList.PatientInfoFileName;
                     patientRegistrationFilePath = PATIENTINFOSETTING_PATIENTREGISTRATION_FILEPATH + FileName;
                 }
             }
@@ -1019,9 +1018,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.Model
                         this.ConsoleSetting.Subnetmask = NetworkSubnetMaskListData[0];
                     }
 
-                    string[] DefaultgatewayValue = null;
-
-                    DefaultgatewayValue = (string[])objMO["DefaultIPGateway"];
+                    string[] DefaultgatewayValue = (string[])objMO["DefaultIPGateway"];
                     if (DefaultgatewayValue != null)
                     {
                         NetworkDefaultGatewayListData = DefaultgatewayValue[0];

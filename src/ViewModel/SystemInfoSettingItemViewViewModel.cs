@@ -111,7 +111,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         {
             get
             {
-                _UpCommand = new RelayCommand(new Action<object>((param) => UpFunction()));
+                _UpCommand = new RelayCommand(param => UpFunction());
                 return _UpCommand;
             }
             set
@@ -126,7 +126,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         {
             get
             {
-                _DownCommand = new RelayCommand(new Action<object>((param) => DownFunction()));
+                _DownCommand = new RelayCommand(param => DownFunction());
                 return _DownCommand;
             }
             set
@@ -2335,8 +2335,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// </summary>
         public void UpFunction()
         {
-            int Indexvalue;
-            Indexvalue = System.Convert.ToInt32(SelectedindexPriority);
+            int Indexvalue = SelectedindexPriority;
 
             // Only indexes 1 to 4 can move up. The bound of 4 assumes OutPriority has at least
             // five entries. With fewer entries, an index inside that range but past the end throws
@@ -2377,8 +2376,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
         /// </summary>
         public void DownFunction()
         {
-            int Indexvalue;
-            Indexvalue = System.Convert.ToInt32(SelectedindexPriority);
+            int Indexvalue = SelectedindexPriority;
 
 
             // Only indexes 0 to 3 can move down, which again assumes five rows. -1, meaning no
@@ -3262,7 +3260,7 @@ namespace Dradevio.Consoles.Domains.Extenders.SystemInfoDomainExtender.ViewModel
                 if (_focusChangeCommand == null)
                 {
                     _focusChangeCommand = new FocusChangedCommand();
-                    _focusChangeCommand.FocusChange += new FocusChanged(OnFocusChanged);
+                    _focusChangeCommand.FocusChange += OnFocusChanged;
                 }
                 return _focusChangeCommand;
             }
